@@ -1,0 +1,9 @@
+namespace GIF.Pay.ViewModel
+{
+    /// <summary>
+    /// RetainView 的视图模型
+    /// </summary>
+    public class RetainViewModel
+    {
+    }
+}
